@@ -43,7 +43,7 @@ public class CameraLook : MainBehaviour {
         rotationX = ClampAngle(rotationX, -viewRange, viewRange);//Clamp vertical viewRange
 
         rotationY += move.x * HorizontalSensitivity * Time.deltaTime;//left/right
-        rotationY = ClampAngle(rotationY, horizontalViewRangeNeg, horizontalViewRangePos);
+        rotationY = ClampAngle(rotationY, -horizontalViewRangeNeg, horizontalViewRangePos);
 
         transform.Rotate(new Vector3(0, move.x * HorizontalSensitivity * Time.deltaTime, 0));//horizontal
         // Keeps the current roll.
