@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public abstract class MainBehaviour : MonoBehaviour {
+    void Update() {
+        GameUpdate();
+    }
+
+    protected abstract void GameUpdate();
+}
